@@ -1,0 +1,141 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Web;
+using System.Web.SessionState;
+using System.Xml;
+using Plf.Ramco.WebCallout.Interface;
+using Ramco.VW.RT.State;
+using Ramco.VW.RT.Web.Core;
+using Xunit;
+
+/// <summary>
+/// Drives the eight screen extensions as the screen runtime does: each is created from its type
+/// name and called through the runtime's interfaces, with a live HttpContext and session where a
+/// hook reports a failure.
+/// </summary>
+public class ScreenExtensionTests
+{
+    public static IEnumerable<object[]> TypeNames()
+    {
+        return new[] { "ScreenLogicObject", "flmnttlog_.flmnttlogadl3", "flmnttlog_.flmnttlogadl5", "flmnttlog_.flmnttlogadl6",
+            "flmnttlog_.flmnttlogent1", "flmnttlog_.flmnttlogent2", "flmnttlog_.flmnttlogmod", "flmnttlog_.flmnttlogseradl" }
+            .Select(name => new object[] { name });
+    }
+
+    private static object Create(string typeName)
+    {
+        return Activator.CreateInstance(typeof(ScreenLogicObject).Assembly.GetType(typeName, true));
+    }
+
+    private static SessionManager StartRequest()
+    {
+        HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
+        SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test", new SessionStateItemCollection(),
+            new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+        SessionManager manager = new SessionManager();
+        context.Session["SessionManager"] = manager;
+        HttpContext.Current = context;
+        return manager;
+    }
+
+    private static object Sample(Type type, object extension, SessionManager manager)
+    {
+        if (type == typeof(string)) return "s1";
+        if (type == typeof(long)) return 2L;
+        if (type == typeof(bool)) return false;
+        if (type == typeof(object)) return "v1";
+        if (type == typeof(Exception)) return new Exception("x");
+        if (type == typeof(XmlNode)) return new XmlDocument().CreateElement("tab");
+        if (type == typeof(Hashtable)) return new Hashtable { { "k", "v" } };
+        if (type == typeof(Dictionary<string, object>)) return new Dictionary<string, object> { { "k", "v" } };
+        if (type == typeof(IContext)) return extension;
+        if (type == typeof(ISessionManager)) return manager;
+        if (type == typeof(IMessage)) return manager.GetMessageObject();
+        if (type == typeof(VWRequestState)) return new VWRequestState();
+        if (type == typeof(AsyncCallback)) return new AsyncCallback(ar => { });
+        if (type == typeof(IAsyncResult)) return new Action(() => { }).BeginInvoke(null, null);
+        return null;
+    }
+
+    [Theory]
+    [MemberData(nameof(TypeNames))]
+    public void EveryHookAnswersItsNeutralValueAndLeavesItsArguments(string typeName)
+    {
+        object extension = Create(typeName);
+        SessionManager manager = new SessionManager();
+        int called = 0;
+        foreach (MethodInfo method in new[] { typeof(IILBO), typeof(IContext), typeof(IIlboCallOut) }.SelectMany(t => t.GetMethods()))
+        {
+            ParameterInfo[] parameters = method.GetParameters();
+            object[] given = parameters.Select(p => p.IsOut ? null : Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, extension, manager)).ToArray();
+            object[] args = (object[])given.Clone();
+
+            object result = method.Invoke(extension, args);
+
+            Type returnType = method.ReturnType;
+            object expected = method.Name == "GetContextValue" && method.DeclaringType == typeof(IContext) ? true
+                : returnType == typeof(bool) ? true : returnType == typeof(string) ? "" : returnType == typeof(long) ? (object)1L : null;
+            Assert.True(Equals(expected, result), typeName + "." + method + " answered " + result);
+            for (int i = 0; i < parameters.Length; i++)
+            {
+                object want = parameters[i].IsOut ? "" : given[i];
+                Assert.True(Equals(want, args[i]), typeName + "." + method + " changed " + parameters[i].Name);
+                Assert.Equal("v", (args[i] as IDictionary)?["k"] ?? "v");
+                Assert.Equal(1, (args[i] as ICollection)?.Count ?? 1);
+            }
+            called++;
+        }
+        Assert.Equal(154, called);
+        Assert.Empty(((Message)manager.GetMessageObject()).Messages);
+    }
+
+    [Theory]
+    [MemberData(nameof(TypeNames))]
+    public void FillMessageObjectAddsOneMessageToTheSessionList(string typeName)
+    {
+        object extension = Create(typeName);
+        SessionManager manager = StartRequest();
+        try
+        {
+            extension.GetType().GetMethod("FillMessageObject").Invoke(extension, new object[] { "scr : PerformTask()", "ILBO0009", "Task failed" });
+
+            string[] message = Assert.Single(((Message)manager.GetMessageObject()).Messages);
+            Assert.Equal(new[] { "ILBO0009", "Task failed", "scr : PerformTask()", "", "5" }, message);
+        }
+        finally
+        {
+            HttpContext.Current = null;
+        }
+    }
+
+    [Theory]
+    [MemberData(nameof(TypeNames))]
+    public void FillMessageObjectDropsTheMessageWithoutASessionManager(string typeName)
+    {
+        object extension = Create(typeName);
+        MethodInfo fill = extension.GetType().GetMethod("FillMessageObject");
+        object[] args = { "scr : PerformTask()", "ILBO0009", "Task failed" };
+        try
+        {
+            HttpContext.Current = null;
+            fill.Invoke(extension, args);
+
+            SessionManager manager = StartRequest();
+            HttpContext.Current.Session.Remove("SessionManager");
+            fill.Invoke(extension, args);
+
+            HttpContext.Current.Session["SessionManager"] = "not a session manager";
+            fill.Invoke(extension, args);
+
+            Assert.Empty(((Message)manager.GetMessageObject()).Messages);
+        }
+        finally
+        {
+            HttpContext.Current = null;
+        }
+    }
+}
