@@ -138,4 +138,28 @@ public class ScreenExtensionTests
             HttpContext.Current = null;
         }
     }
+
+    [Fact]
+    public void TheExampleHostCallsEveryHookAndPrintsTheReportedMessage()
+    {
+        TextWriter console = Console.Out;
+        StringWriter output = new StringWriter();
+        try
+        {
+            Console.SetOut(output);
+            Assert.Equal(0, Program.Main(new[] { "flmnttlog_.flmnttlogent1", "Task failed" }));
+            Assert.Equal(1, Program.Main(new[] { "flmnttlog_.unknown" }));
+        }
+        finally
+        {
+            Console.SetOut(console);
+            HttpContext.Current = null;
+        }
+        string[] lines = output.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries);
+        Assert.Equal(157, lines.Length);
+        Assert.Equal("PerformTask -> True, sTargetURL = \"\"", lines[5]);
+        Assert.Equal("Constructor_Start(Hashtable) -> True", lines[17]);
+        Assert.Equal("\"ILBO0009\" | \"Task failed\" | \"flmnttlog_.flmnttlogent1 : PerformTask()\" | \"\" | \"5\"", lines[155]);
+        Assert.StartsWith("Give the type name of a screen extension: ScreenLogicObject, ", lines[156]);
+    }
 }
