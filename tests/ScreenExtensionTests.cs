@@ -5,10 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Web;
-using System.Web.SessionState;
-using System.Xml;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.State;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
@@ -31,36 +28,6 @@ public class ScreenExtensionTests
         return Activator.CreateInstance(typeof(ScreenLogicObject).Assembly.GetType(typeName, true));
     }
 
-    private static SessionManager StartRequest()
-    {
-        HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-        SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("test", new SessionStateItemCollection(),
-            new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-        SessionManager manager = new SessionManager();
-        context.Session["SessionManager"] = manager;
-        HttpContext.Current = context;
-        return manager;
-    }
-
-    private static object Sample(Type type, object extension, SessionManager manager)
-    {
-        if (type == typeof(string)) return "s1";
-        if (type == typeof(long)) return 2L;
-        if (type == typeof(bool)) return false;
-        if (type == typeof(object)) return "v1";
-        if (type == typeof(Exception)) return new Exception("x");
-        if (type == typeof(XmlNode)) return new XmlDocument().CreateElement("tab");
-        if (type == typeof(Hashtable)) return new Hashtable { { "k", "v" } };
-        if (type == typeof(Dictionary<string, object>)) return new Dictionary<string, object> { { "k", "v" } };
-        if (type == typeof(IContext)) return extension;
-        if (type == typeof(ISessionManager)) return manager;
-        if (type == typeof(IMessage)) return manager.GetMessageObject();
-        if (type == typeof(VWRequestState)) return new VWRequestState();
-        if (type == typeof(AsyncCallback)) return new AsyncCallback(ar => { });
-        if (type == typeof(IAsyncResult)) return new Action(() => { }).BeginInvoke(null, null);
-        return null;
-    }
-
     [Theory]
     [MemberData(nameof(TypeNames))]
     public void EveryHookAnswersItsNeutralValueAndLeavesItsArguments(string typeName)
@@ -71,7 +38,7 @@ public class ScreenExtensionTests
         foreach (MethodInfo method in new[] { typeof(IILBO), typeof(IContext), typeof(IIlboCallOut) }.SelectMany(t => t.GetMethods()))
         {
             ParameterInfo[] parameters = method.GetParameters();
-            object[] given = parameters.Select(p => p.IsOut ? null : Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, extension, manager)).ToArray();
+            object[] given = parameters.Select(p => p.IsOut ? null : Program.Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, extension, manager)).ToArray();
             object[] args = (object[])given.Clone();
 
             object result = method.Invoke(extension, args);
@@ -84,7 +51,7 @@ public class ScreenExtensionTests
             {
                 object want = parameters[i].IsOut ? "" : given[i];
                 Assert.True(Equals(want, args[i]), typeName + "." + method + " changed " + parameters[i].Name);
-                Assert.Equal("v", (args[i] as IDictionary)?["k"] ?? "v");
+                Assert.Equal("value1", (args[i] as IDictionary)?["item1"] ?? "value1");
                 Assert.Equal(1, (args[i] as ICollection)?.Count ?? 1);
             }
             called++;
@@ -98,7 +65,7 @@ public class ScreenExtensionTests
     public void FillMessageObjectAddsOneMessageToTheSessionList(string typeName)
     {
         object extension = Create(typeName);
-        SessionManager manager = StartRequest();
+        SessionManager manager = Program.StartRequest();
         try
         {
             extension.GetType().GetMethod("FillMessageObject").Invoke(extension, new object[] { "scr : PerformTask()", "ILBO0009", "Task failed" });
@@ -124,7 +91,7 @@ public class ScreenExtensionTests
             HttpContext.Current = null;
             fill.Invoke(extension, args);
 
-            SessionManager manager = StartRequest();
+            SessionManager manager = Program.StartRequest();
             HttpContext.Current.Session.Remove("SessionManager");
             fill.Invoke(extension, args);
 

@@ -30,13 +30,7 @@ public static class Program
             return 1;
         }
 
-        HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-        SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("session", new SessionStateItemCollection(),
-            new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-        ISessionManager manager = new SessionManager();
-        context.Session["SessionManager"] = manager;
-        HttpContext.Current = context;
-
+        SessionManager manager = StartRequest();
         object extension = Activator.CreateInstance(typeof(ScreenLogicObject).Assembly.GetType(args[0]));
         foreach (Type type in new[] { typeof(IILBO), typeof(IContext), typeof(IIlboCallOut) })
         {
@@ -73,7 +67,25 @@ public static class Program
         return 0;
     }
 
-    private static object Sample(Type type, object extension, ISessionManager manager)
+    /// <summary>
+    /// Makes the live HttpContext of a request, whose ASP.NET session holds a new session manager
+    /// under "SessionManager", as the runtime does.
+    /// </summary>
+    public static SessionManager StartRequest()
+    {
+        HttpContext context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
+        SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("session", new SessionStateItemCollection(),
+            new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
+        SessionManager manager = new SessionManager();
+        context.Session["SessionManager"] = manager;
+        HttpContext.Current = context;
+        return manager;
+    }
+
+    /// <summary>
+    /// A sample argument of the given parameter type; a context collection holds one item.
+    /// </summary>
+    public static object Sample(Type type, object extension, ISessionManager manager)
     {
         if (type == typeof(string)) return "tab1";
         if (type == typeof(long)) return 1L;
@@ -86,6 +98,8 @@ public static class Program
         if (type == typeof(ISessionManager)) return manager;
         if (type == typeof(IMessage)) return manager.GetMessageObject();
         if (type == typeof(VWRequestState)) return new VWRequestState();
+        if (type == typeof(AsyncCallback)) return new AsyncCallback(ar => { });
+        if (type == typeof(IAsyncResult)) return new Action(() => { }).BeginInvoke(null, null);
         return type.IsValueType ? Activator.CreateInstance(type) : null;
     }
 
