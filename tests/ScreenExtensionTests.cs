@@ -18,9 +18,7 @@ public class ScreenExtensionTests
 {
     public static IEnumerable<object[]> TypeNames()
     {
-        return new[] { "ScreenLogicObject", "flmnttlog_.flmnttlogadl3", "flmnttlog_.flmnttlogadl5", "flmnttlog_.flmnttlogadl6",
-            "flmnttlog_.flmnttlogent1", "flmnttlog_.flmnttlogent2", "flmnttlog_.flmnttlogmod", "flmnttlog_.flmnttlogseradl" }
-            .Select(name => new object[] { name });
+        return Program.ScreenExtensions.Select(name => new object[] { name });
     }
 
     private static object Create(string typeName)
@@ -38,7 +36,7 @@ public class ScreenExtensionTests
         foreach (MethodInfo method in new[] { typeof(IILBO), typeof(IContext), typeof(IIlboCallOut) }.SelectMany(t => t.GetMethods()))
         {
             ParameterInfo[] parameters = method.GetParameters();
-            object[] given = parameters.Select(p => p.IsOut ? null : Program.Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, extension, manager)).ToArray();
+            object[] given = parameters.Select(p => p.IsOut ? null : Program.Sample(p.ParameterType, extension, manager)).ToArray();
             object[] args = (object[])given.Clone();
 
             object result = method.Invoke(extension, args);

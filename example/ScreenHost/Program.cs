@@ -19,7 +19,7 @@ using Ramco.VW.RT.Web.Core;
 /// </summary>
 public static class Program
 {
-    private static readonly string[] ScreenExtensions = { "ScreenLogicObject", "flmnttlog_.flmnttlogadl3", "flmnttlog_.flmnttlogadl5",
+    public static readonly string[] ScreenExtensions = { "ScreenLogicObject", "flmnttlog_.flmnttlogadl3", "flmnttlog_.flmnttlogadl5",
         "flmnttlog_.flmnttlogadl6", "flmnttlog_.flmnttlogent1", "flmnttlog_.flmnttlogent2", "flmnttlog_.flmnttlogmod", "flmnttlog_.flmnttlogseradl" };
 
     public static int Main(string[] args)
@@ -34,13 +34,14 @@ public static class Program
         object extension = Activator.CreateInstance(typeof(ScreenLogicObject).Assembly.GetType(args[0]));
         foreach (Type type in new[] { typeof(IILBO), typeof(IContext), typeof(IIlboCallOut) })
         {
-            foreach (MethodInfo method in type.GetMethods())
+            MethodInfo[] methods = type.GetMethods();
+            foreach (MethodInfo method in methods)
             {
                 ParameterInfo[] parameters = method.GetParameters();
-                object[] values = parameters.Select(p => Sample(p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : p.ParameterType, extension, manager)).ToArray();
+                object[] values = parameters.Select(p => Sample(p.ParameterType, extension, manager)).ToArray();
                 object result = method.Invoke(extension, values);
                 string line = method.Name;
-                if (type.GetMethods().Count(m => m.Name == method.Name) > 1)
+                if (methods.Count(m => m.Name == method.Name) > 1)
                 {
                     line += "(" + values.First(v => v is IDictionary).GetType().Name.Split('`')[0] + ")";
                 }
@@ -83,10 +84,12 @@ public static class Program
     }
 
     /// <summary>
-    /// A sample argument of the given parameter type; a context collection holds one item.
+    /// A sample argument of the given parameter type (a ref type gives its element's); a context
+    /// collection holds one item.
     /// </summary>
     public static object Sample(Type type, object extension, ISessionManager manager)
     {
+        if (type.IsByRef) type = type.GetElementType();
         if (type == typeof(string)) return "tab1";
         if (type == typeof(long)) return 1L;
         if (type == typeof(object)) return "value1";
