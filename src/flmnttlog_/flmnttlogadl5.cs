@@ -27,8 +27,7 @@ namespace flmnttlog_
         {
             try
             {
-                // The cast is only for the declared return type; the value is null.
-                return (IControl)null;
+                return null;
             }
             catch (Exception eGetControl)
             {
@@ -51,7 +50,7 @@ namespace flmnttlog_
         {
             try
             {
-                return (string)"";
+                return "";
             }
             catch (Exception eGetDataItem)
             {
@@ -99,7 +98,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IGlobalVariable)null;
+                return null;
             }
             catch (Exception eGetVariable)
             {
@@ -233,7 +232,7 @@ namespace flmnttlog_
         {
             try
             {
-                return (string)"";
+                return "";
             }
             catch (Exception eGetDisplayURL)
             {
@@ -797,7 +796,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IControl)null;
+                return null;
             }
             catch (Exception eAuth_GetControlStart)
             {
@@ -815,7 +814,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IControl)null;
+                return null;
             }
             catch (Exception eAuth_GetControlStart)
             {
@@ -833,7 +832,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IControl)null;
+                return null;
             }
             catch (Exception eAuth_GetControlEnd)
             {
@@ -851,7 +850,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IControl)null;
+                return null;
             }
             catch (Exception eAuth_GetControlEnd)
             {
@@ -869,7 +868,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IControl)null;
+                return null;
             }
             catch (Exception eAuth_GetControl_ErrHdlr)
             {
@@ -888,7 +887,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IControl)null;
+                return null;
             }
             catch (Exception eAuth_GetControl_ErrHdlr)
             {
@@ -911,7 +910,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDataItemStart)
             {
@@ -932,7 +931,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDataItemStart)
             {
@@ -953,7 +952,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDataItemEnd)
             {
@@ -973,7 +972,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDataItemEnd)
             {
@@ -994,7 +993,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDataItem_ErrHdlr)
             {
@@ -1015,7 +1014,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDataItem_ErrHdlr)
             {
@@ -1306,7 +1305,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IGlobalVariable)null;
+                return null;
             }
             catch (Exception eAuth_GetVariable)
             {
@@ -1325,7 +1324,7 @@ namespace flmnttlog_
             try
             {
 
-                return (IGlobalVariable)null;
+                return null;
             }
             catch (Exception eAuth_GetVariable)
             {
@@ -2244,7 +2243,7 @@ namespace flmnttlog_
             try
             {
 
-                return (object)null;
+                return null;
             }
             catch (Exception eAuth_GetContextValueStart)
             {
@@ -2262,7 +2261,7 @@ namespace flmnttlog_
             try
             {
 
-                return (object)null;
+                return null;
             }
             catch (Exception eAuth_GetContextValueStart)
             {
@@ -2280,7 +2279,7 @@ namespace flmnttlog_
             try
             {
 
-                return (object)null;
+                return null;
             }
             catch (Exception eAuth_GetContextValueEnd)
             {
@@ -2298,7 +2297,7 @@ namespace flmnttlog_
             try
             {
 
-                return (object)null;
+                return null;
 
             }
             catch (Exception eAuth_GetContextValueEnd)
@@ -2318,7 +2317,7 @@ namespace flmnttlog_
             try
             {
 
-                return (object)null;
+                return null;
 
             }
             catch (Exception eAuth_GetContextValue_ErrHdlr)
@@ -2338,7 +2337,7 @@ namespace flmnttlog_
             try
             {
 
-                return (object)null;
+                return null;
 
             }
             catch (Exception eAuth_GetContextValue_ErrHdlr)
@@ -2651,7 +2650,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDisplayURLStart)
             {
@@ -2669,7 +2668,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDisplayURLEnd)
             {
@@ -2687,7 +2686,7 @@ namespace flmnttlog_
             try
             {
 
-                return (string)"";
+                return "";
             }
             catch (Exception eAuth_GetDisplayURL_ErrHdlr)
             {

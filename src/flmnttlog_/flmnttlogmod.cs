@@ -2389,7 +2389,7 @@ namespace flmnttlog_
                 // call from a background thread ends in the empty catch below. The cast assumes
                 // the session entry "SessionManager" holds an ISessionManager.
                 ISessionManager ism = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msgObject = (IMessage)ism.GetMessageObject();
+                IMessage msgObject = ism.GetMessageObject();
                 // Argument order is error code, message text, then the method description used as
                 // context. The empty string and "5" are passed as given to the runtime's message
                 // object.
