@@ -2213,12 +2213,12 @@ namespace flmnttlog_
 				// This depends on a live HttpContext and on the session holding an ISessionManager
 				// under this exact key. With no request context or no session entry, the next
 				// lines throw, and the empty catch below swallows that.
-				ISessionManager oSM = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-				IMessage MSGLR = oSM.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// Any exception here is swallowed on purpose, so that reporting can never replace
 				// the exception the caller is about to rethrow. The cost is that, outside a
 				// request, the failure is only rethrown and never listed for the user.
-				MSGLR.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+				IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
 			}
 			catch (Exception)
 			{

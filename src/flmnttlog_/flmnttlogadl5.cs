@@ -2777,7 +2777,7 @@ namespace flmnttlog_
                 // it unchanged so these messages match the others the screen adds.
                 IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception exFillMethodDetl)
+            catch (Exception)
             {
             }
         }

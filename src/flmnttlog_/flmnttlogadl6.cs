@@ -1910,12 +1910,12 @@ namespace flmnttlog_
 		{
 			try
 			{
-				ISessionManager iSesMgrDC = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-				IMessage iMessage = iSesMgrDC.GetMessageObject();
+				ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage IMsg = ISManager.GetMessageObject();
 				// The arguments go in this order: error code, exception text, method description,
 				// an empty fourth field and the fixed value "5". Every hook in this class relies
 				// on this one shape, so change it here rather than at the call sites.
-				iMessage.AddMessage(
+				IMsg.AddMessage(
 					sErrNumber,
 					sErrMessage,
 					sMethod,

@@ -2235,11 +2235,11 @@ namespace flmnttlog_
                 // This needs a live HTTP request with session state. Outside a request,
                 // HttpContext.Current is null, and the catch below silently drops the message.
                 ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage _IMessage = ISManager.GetMessageObject();
+                IMessage IMsg = ISManager.GetMessageObject();
                 // The error code goes first and the method label third. The labels in this class
                 // carry the method name and its arguments, so a message can be traced to the hook
                 // and input that failed.
-                _IMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)
             {

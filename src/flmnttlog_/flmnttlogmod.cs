@@ -2388,12 +2388,12 @@ namespace flmnttlog_
                 // Needs a live request: HttpContext.Current is only set on a request thread, so a
                 // call from a background thread ends in the empty catch below. The cast assumes
                 // the session entry "SessionManager" holds an ISessionManager.
-                ISessionManager ism = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msgObject = ism.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Argument order is error code, message text, then the method description used as
                 // context. The empty string and "5" are passed as given to the runtime's message
                 // object.
-                msgObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
