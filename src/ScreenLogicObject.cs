@@ -57,11 +57,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
     {
         // An empty string is the neutral value for a data item that this object does not supply.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -194,12 +192,10 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         // The default count is one instance, not zero. Callers looping over instances therefore
         // still visit a single instance.
-        long sReturnValue = 1;
-
         try
         {
             // One means a single, non-repeating instance for any link and item.
-            return sReturnValue;
+            return 1;
         }
 
         catch (Exception ex)
@@ -347,13 +343,11 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     public string GetDisplayURL(string sTabName)
     {
         // An empty URL leaves redirection to the runtime.
-        string sReturnValue = "";
-
         // The return inside the try means the catch below only runs if logic added above the
         // return throws.
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -1158,12 +1152,10 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
         #region Call Out - GetDataItem_Start()
         // The link, item and instance arguments are passed by ref, so a start callout could change
         // which item is read.
-        string sReturnValue = "";
-
         try
         {
             // An empty string supplies no value of its own.
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -1189,11 +1181,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItem_Start()
         // Same as the Dictionary overload; keep both in step.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -1219,11 +1209,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItem_End()
         // Runs after the item is read. An empty string supplies no replacement value.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -1249,11 +1237,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItem_End()
         // Same as the Dictionary overload; keep both in step.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -1278,11 +1264,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItem_ErrHdlr()
         // Runs when reading the item fails. An empty string is returned and exx is left unchanged.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -1309,11 +1293,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItem_ErrHdlr()
         // Same as the Dictionary overload; keep both in step.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -1337,11 +1319,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItemInstances_Start()
         // One instance is the default, matching GetDataItemInstances.
-        long sReturnValue = 1;
-
         try
         {
-            return sReturnValue;
+            return 1;
         }
 
         catch (Exception ex)
@@ -1366,11 +1346,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItemInstances_Start()
         // Same as the Dictionary overload; keep both in step.
-        long sReturnValue = 1;
-
         try
         {
-            return sReturnValue;
+            return 1;
         }
 
         catch (Exception ex)
@@ -1395,11 +1373,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItemInstances_End()
         // Runs after counting. One is the default count.
-        long sReturnValue = 1;
-
         try
         {
-            return sReturnValue;
+            return 1;
         }
 
         catch (Exception ex)
@@ -1423,11 +1399,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItemInstances_End()
         // Same as the Dictionary overload; keep both in step.
-        long sReturnValue = 1;
-
         try
         {
-            return sReturnValue;
+            return 1;
         }
 
         catch (Exception ex)
@@ -1451,11 +1425,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItemInstances_ErrHdlr()
         // Runs when counting fails. One is returned and exx is left unchanged.
-        long sReturnValue = 1;
-
         try
         {
-            return sReturnValue;
+            return 1;
         }
 
         catch (Exception ex)
@@ -1481,11 +1453,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDataItemInstances_ErrHdlr()
         // Same as the Dictionary overload; keep both in step.
-        long sReturnValue = 1;
-
         try
         {
-            return sReturnValue;
+            return 1;
         }
 
         catch (Exception ex)
@@ -3288,11 +3258,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDisplayURL_Start()
         // An empty URL leaves redirection to the runtime.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -3315,11 +3283,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
     {
         #region Call Out - GetDisplayURL_End()
         // Runs after the URL is worked out. An empty string supplies no replacement.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception ex)
@@ -3343,11 +3309,9 @@ public class ScreenLogicObject : IILBO, IContext, IIlboCallOut
         #region Call Out - GetDisplayURL_ErrHdlr()
         // Runs when working out the URL fails. An empty string is returned and ex is left
         // unchanged.
-        string sReturnValue = "";
-
         try
         {
-            return sReturnValue;
+            return "";
         }
 
         catch (Exception e)
