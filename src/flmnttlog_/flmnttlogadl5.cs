@@ -1996,10 +1996,10 @@ namespace flmnttlog_
             {
                 return true;
             }
-            catch (Exception ePreProcess1Aftersrv)
+            catch (Exception ePreProcess2AfterExecuteService)
             {
-                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess1Aftersrv.Message);
-                throw new Exception(ePreProcess1Aftersrv.Message, ePreProcess1Aftersrv);
+                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess2AfterExecuteService.Message);
+                throw new Exception(ePreProcess2AfterExecuteService.Message, ePreProcess2AfterExecuteService);
             }
 
         }
@@ -2011,10 +2011,10 @@ namespace flmnttlog_
             {
                 return true;
             }
-            catch (Exception ePreProcess1Aftersrv)
+            catch (Exception ePreProcess2AfterExecuteService)
             {
-                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess1Aftersrv.Message);
-                throw new Exception(ePreProcess1Aftersrv.Message, ePreProcess1Aftersrv);
+                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess2AfterExecuteService.Message);
+                throw new Exception(ePreProcess2AfterExecuteService.Message, ePreProcess2AfterExecuteService);
             }
 
         }
@@ -2137,10 +2137,10 @@ namespace flmnttlog_
             {
                 return true;
             }
-            catch (Exception ePreProcess1Aftersrv)
+            catch (Exception ePreProcess3AfterExecuteService)
             {
-                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess1Aftersrv.Message);
-                throw new Exception(ePreProcess1Aftersrv.Message, ePreProcess1Aftersrv);
+                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess3AfterExecuteService.Message);
+                throw new Exception(ePreProcess3AfterExecuteService.Message, ePreProcess3AfterExecuteService);
             }
 
         }
@@ -2153,10 +2153,10 @@ namespace flmnttlog_
             {
                 return true;
             }
-            catch (Exception ePreProcess1Aftersrv)
+            catch (Exception ePreProcess3AfterExecuteService)
             {
-                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess1Aftersrv.Message);
-                throw new Exception(ePreProcess1Aftersrv.Message, ePreProcess1Aftersrv);
+                FillMessageObject("flmnttlogadl5 : PreProcess1()", "ILBO0011", ePreProcess3AfterExecuteService.Message);
+                throw new Exception(ePreProcess3AfterExecuteService.Message, ePreProcess3AfterExecuteService);
             }
 
         }

@@ -791,10 +791,10 @@ namespace flmnttlog_
 			{
 				return 1;
 			}
-			catch(Exception exGetDataItemStart)
+			catch(Exception exGetDataItemInstancesStart)
 			{
-				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemStart.Message);
-				throw new Exception(exGetDataItemStart.Message, exGetDataItemStart);
+				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemInstancesStart.Message);
+				throw new Exception(exGetDataItemInstancesStart.Message, exGetDataItemInstancesStart);
 			}
 		}		
 		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
@@ -803,10 +803,10 @@ namespace flmnttlog_
 			{
 				return 1;
 			}
-			catch(Exception exGetDataItemStart)
+			catch(Exception exGetDataItemInstancesStart)
 			{
-				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemStart.Message);
-				throw new Exception(exGetDataItemStart.Message, exGetDataItemStart);
+				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemInstancesStart.Message);
+				throw new Exception(exGetDataItemInstancesStart.Message, exGetDataItemInstancesStart);
 			}
 		}		
 		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -815,10 +815,10 @@ namespace flmnttlog_
 			{
 				return 1;
 			}
-			catch(Exception exGetDataItemEnd)
+			catch(Exception exGetDataItemInstancesEnd)
 			{
-				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemEnd.Message);
-				throw new Exception(exGetDataItemEnd.Message, exGetDataItemEnd);
+				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemInstancesEnd.Message);
+				throw new Exception(exGetDataItemInstancesEnd.Message, exGetDataItemInstancesEnd);
 			}
 		}		
 		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems)
@@ -827,10 +827,10 @@ namespace flmnttlog_
 			{
 				return 1;
 			}
-			catch(Exception exGetDataItemEnd)
+			catch(Exception exGetDataItemInstancesEnd)
 			{
-				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemEnd.Message);
-				throw new Exception(exGetDataItemEnd.Message, exGetDataItemEnd);
+				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemInstancesEnd.Message);
+				throw new Exception(exGetDataItemInstancesEnd.Message, exGetDataItemInstancesEnd);
 			}
 		}		
 		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception exx)
@@ -839,10 +839,10 @@ namespace flmnttlog_
 			{
 				return 1;
 			}
-			catch(Exception exGetDataItemErrHdlr)
+			catch(Exception exGetDataItemInstancesErrHdlr)
 			{
-				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemErrHdlr.Message);
-				throw new Exception(exGetDataItemErrHdlr.Message, exGetDataItemErrHdlr);
+				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemInstancesErrHdlr.Message);
+				throw new Exception(exGetDataItemInstancesErrHdlr.Message, exGetDataItemInstancesErrHdlr);
 			}
 		}		
 		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Hashtable htContextItems, ref Exception exx)
@@ -851,10 +851,10 @@ namespace flmnttlog_
 			{
 				return 1;
 			}
-			catch(Exception exGetDataItemErrHdlr)
+			catch(Exception exGetDataItemInstancesErrHdlr)
 			{
-				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemErrHdlr.Message);
-				throw new Exception(exGetDataItemErrHdlr.Message, exGetDataItemErrHdlr);
+				FillMessageObject("flmnttlogadl6 : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName +  "\")", "ILBO0006", exGetDataItemInstancesErrHdlr.Message);
+				throw new Exception(exGetDataItemInstancesErrHdlr.Message, exGetDataItemInstancesErrHdlr);
 			}
 		}		
 		/// <summary>
